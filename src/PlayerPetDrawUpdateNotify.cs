@@ -1,0 +1,59 @@
+using ProtoBuf;
+using System;
+using System.ComponentModel;
+namespace com.obrevel.xy.proto
+{
+    /// <summary>
+    /// Notification carrying remaining free draw counts and cooldowns for the normal and advanced
+    /// pet draws.
+    /// </summary>
+    [Serializable, ProtoContract(Name = @"PlayerPetDrawUpdateNotify")]
+    public class PlayerPetDrawUpdateNotify : global::ProtoBuf.IExtensible
+    {
+        private int _normalRemainFreeTimes = default(int);
+        /// <summary>
+        /// DefaultValue of zero means protobuf-net omits the field when it is zero, so a receiver
+        /// cannot tell an explicit zero from an absent field.
+        /// </summary>
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"normalRemainFreeTimes", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int normalRemainFreeTimes
+        {
+            get { return _normalRemainFreeTimes; }
+            set { _normalRemainFreeTimes = value; }
+        }
+        /// <summary>
+        /// TwosComplement writes a plain varint, so a negative value takes ten bytes on the wire.
+        /// </summary>
+        private int _normalFreeCd = default(int);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"normalFreeCd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int normalFreeCd
+        {
+            get { return _normalFreeCd; }
+            set { _normalFreeCd = value; }
+        }
+        private int _advanceRemainFreeTimes = default(int);
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"advanceRemainFreeTimes", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int advanceRemainFreeTimes
+        {
+            get { return _advanceRemainFreeTimes; }
+            set { _advanceRemainFreeTimes = value; }
+        }
+        private int _advanceFreeCd = default(int);
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"advanceFreeCd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int advanceFreeCd
+        {
+            get { return _advanceFreeCd; }
+            set { _advanceFreeCd = value; }
+        }
+        /// <summary>
+        /// Keeps unrecognised fields for round-tripping.
+        /// </summary>
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

@@ -1,0 +1,67 @@
+using System;
+
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.obrevel.xy.proto
+{
+    /// <summary>
+    /// Same four fields as PropsParam_6 and PropsParam_7. Field numbers, not property names, decide
+    /// how stored bytes map back.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"PropsParam_8")]
+    public class PropsParam_8 : global::ProtoBuf.IExtensible
+    {
+        /// <summary>
+        /// Preserves unknown fields across deserialize and serialize.
+        /// </summary>
+        private global::ProtoBuf.IExtension extensionObject;
+
+        private PropsParam _parentPropsParam_8 = null;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"parentPropsParam_8", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [DefaultValue(null)]
+        public PropsParam parentPropsParam_8
+        {
+            get { return _parentPropsParam_8; }
+            set { _parentPropsParam_8 = value; }
+        }
+
+        private int _rate = default(int);
+        /// <summary>
+        /// Signed ZigZag varint, so -1 costs one byte. 0 is treated as absent.
+        /// </summary>
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"rate", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [DefaultValue(default(int))]
+        public int rate
+        {
+            get { return _rate; }
+            set { _rate = value; }
+        }
+
+        private int _round = default(int);
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"round", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [DefaultValue(default(int))]
+        public int round
+        {
+            get { return _round; }
+            set { _round = value; }
+        }
+
+        private int _buffId = default(int);
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"buffId", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [DefaultValue(default(int))]
+        public int buffId
+        {
+            get { return _buffId; }
+            set { _buffId = value; }
+        }
+
+        /// <summary>
+        /// Lazily creates extension storage only when createIfMissing is true.
+        /// </summary>
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+    }
+}

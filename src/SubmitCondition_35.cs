@@ -1,0 +1,47 @@
+using ProtoBuf;
+using System;
+using System.ComponentModel;
+namespace com.obrevel.xy.proto
+{
+    /// <summary>
+    /// Submit condition type 35 for a cycle mission: clear the given copy a number of times, with
+    /// CycleSubmitCondition wrapped in field 1.
+    /// </summary>
+    [Serializable, ProtoContract(Name = @"SubmitCondition_35")]
+    public class SubmitCondition_35 : global::ProtoBuf.IExtensible
+    {
+        /// <summary>
+        /// Null when the sender leaves out the shared condition part.
+        /// </summary>
+        private CycleSubmitCondition _parentSubmitCondition_35 = null;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"parentSubmitCondition_35", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(null)]
+        public CycleSubmitCondition parentSubmitCondition_35
+        {
+            get { return _parentSubmitCondition_35; }
+            set { _parentSubmitCondition_35 = value; }
+        }
+        private int _copyId = default(int);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"copyId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int copyId
+        {
+            get { return _copyId; }
+            set { _copyId = value; }
+        }
+        /// <summary>
+        /// A passCount of zero is not written and reads back as zero.
+        /// </summary>
+        private int _passCount = default(int);
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"passCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int passCount
+        {
+            get { return _passCount; }
+            set { _passCount = value; }
+        }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

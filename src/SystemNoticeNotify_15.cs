@@ -1,0 +1,28 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.obrevel.xy.proto {
+	/// <summary>
+	/// Holds only the shared SystemNotify in field 1 and adds no fields.
+	/// </summary>
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SystemNoticeNotify_15")]
+	public class SystemNoticeNotify_15 : global::ProtoBuf.IExtensible
+	{
+		/// <summary>
+		/// Null when field 1 is missing, in which case the notice carries nothing.
+		/// </summary>
+		private SystemNotify _parentSystemNoticeNotify_15 = null;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"parentSystemNoticeNotify_15", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
+		public SystemNotify parentSystemNoticeNotify_15
+		{
+			get { return _parentSystemNoticeNotify_15; }
+			set { _parentSystemNoticeNotify_15 = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+	
+}
