@@ -1,0 +1,14 @@
+namespace com.obrevel.xy.proto {
+    /// <summary>
+    /// A typed game object, in which AcceptConditions, SubmitConditions, Title, Props,
+    /// SceneDto, Trick, TalentGrade, Skill and the npc notices carry their typed entries.
+    /// No file reads or writes a member of it, so it declares no fields: every field a peer sends
+    /// in it is kept and written back out unchanged.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"GameObjectTypedMessage")]
+    public class GameObjectTypedMessage : global::ProtoBuf.IExtensible {
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

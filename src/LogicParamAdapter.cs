@@ -1,0 +1,15 @@
+namespace com.obrevel.xy.proto {
+    /// <summary>
+    /// The shared logic parameter part nested as field 1 of AcceptCondition, SubmitCondition,
+    /// PropsParam, TrickParam, TalentGradeParam, TitleUnlockCondition, NpcCollectionParam and
+    /// SkillParam.
+    /// No file reads or writes a member of it, so it declares no fields: every field a peer sends
+    /// in it is kept and written back out unchanged.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"LogicParamAdapter")]
+    public class LogicParamAdapter : global::ProtoBuf.IExtensible {
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}
