@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using global::System;
-using global::System.Collections.Generic;
 
 // Talent grade data model
 

@@ -1,5 +1,4 @@
 using System;
-using global::System;
 
 // Talent grade param data model
 

@@ -1,5 +1,4 @@
 using System;
-using global::System;
 
 // Trick param data model
 
