@@ -23,9 +23,9 @@ namespace com.obrevel.xy.proto
             get { return _parentFairylandDto; }
             set { _parentFairylandDto = value; }
         }
-        private int _id = (int)0;
+        private int _id = 0;
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)0)]
+        [global::System.ComponentModel.DefaultValue(0)]
         public int id
         {
             get { return _id; }
@@ -34,9 +34,9 @@ namespace com.obrevel.xy.proto
         /// <summary>
         /// This is a 64-bit field. Narrowing it to int can overflow for large values.
         /// </summary>
-        private long _remainTimes = (long)0;
+        private long _remainTimes = 0;
         [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"remainTimes", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((long)0)]
+        [global::System.ComponentModel.DefaultValue(0L)]
         public long remainTimes
         {
             get { return _remainTimes; }

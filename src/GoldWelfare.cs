@@ -18,25 +18,25 @@ namespace com.obrevel.xy.proto
         /// </summary>
         private global::ProtoBuf.IExtension extensionObject;
         
-        private int _id = (int)0;
+        private int _id = 0;
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)0)]
+        [global::System.ComponentModel.DefaultValue(0)]
         public int id
         {
             get { return _id; }
             set { _id = value; }
         }
-        private int _logic = (int)0;
+        private int _logic = 0;
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"logic", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)0)]
+        [global::System.ComponentModel.DefaultValue(0)]
         public int logic
         {
             get { return _logic; }
             set { _logic = value; }
         }
-        private int _gradeId = (int)0;
+        private int _gradeId = 0;
         [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"gradeId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)0)]
+        [global::System.ComponentModel.DefaultValue(0)]
         public int gradeId
         {
             get { return _gradeId; }
@@ -46,17 +46,17 @@ namespace com.obrevel.xy.proto
         /// With DefaultValue 0, protobuf-net skips writing a 0 here, and a missing field decodes to
         /// 0.
         /// </summary>
-        private int _minLimit = (int)0;
+        private int _minLimit = 0;
         [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"minLimit", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)0)]
+        [global::System.ComponentModel.DefaultValue(0)]
         public int minLimit
         {
             get { return _minLimit; }
             set { _minLimit = value; }
         }
-        private int _mark = (int)0;
+        private int _mark = 0;
         [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"mark", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)0)]
+        [global::System.ComponentModel.DefaultValue(0)]
         public int mark
         {
             get { return _mark; }

@@ -25,17 +25,17 @@ namespace com.obrevel.xy.proto
             get { return _parentGoldWelfareDto; }
             set { _parentGoldWelfareDto = value; }
         }
-        private int _id = (int)0;
+        private int _id = 0;
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)0)]
+        [global::System.ComponentModel.DefaultValue(0)]
         public int id
         {
             get { return _id; }
             set { _id = value; }
         }
-        private int _logicId = (int)0;
+        private int _logicId = 0;
         [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"logicId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)0)]
+        [global::System.ComponentModel.DefaultValue(0)]
         public int logicId
         {
             get { return _logicId; }
@@ -45,17 +45,17 @@ namespace com.obrevel.xy.proto
         /// A 0 here cannot be told apart from a value that was never sent, because defaults are not
         /// written.
         /// </summary>
-        private int _stat = (int)0;
+        private int _stat = 0;
         [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"stat", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)0)]
+        [global::System.ComponentModel.DefaultValue(0)]
         public int stat
         {
             get { return _stat; }
             set { _stat = value; }
         }
-        private int _minLimit = (int)0;
+        private int _minLimit = 0;
         [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"minLimit", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)0)]
+        [global::System.ComponentModel.DefaultValue(0)]
         public int minLimit
         {
             get { return _minLimit; }

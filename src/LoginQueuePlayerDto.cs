@@ -53,7 +53,7 @@ namespace com.obrevel.xy.proto {
         /// This embeds a GeneralResponse as a sub-message under tag 4. It is null unless the server
         /// includes it.
         /// </summary>
-        [ProtoMember(4, IsRequired=false, Name="parentLoginQueuePlayerDto", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(4, IsRequired=false, Name="parentLoginQueuePlayerDto", DataFormat=DataFormat.Default), DefaultValue(null)]
         public GeneralResponse parentLoginQueuePlayerDto {
             get {
                 return this._parentLoginQueuePlayerDto;

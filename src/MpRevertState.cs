@@ -27,7 +27,7 @@ namespace com.obrevel.xy.proto {
         /// This nests a GameVideoTargetState. It is null when absent, so it must be checked before
         /// use.
         /// </summary>
-        [ProtoMember(2, IsRequired=false, Name="parentMpRevertState", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(2, IsRequired=false, Name="parentMpRevertState", DataFormat=DataFormat.Default), DefaultValue(null)]
         public GameVideoTargetState parentMpRevertState {
             get {
                 return this._parentMpRevertState;

@@ -43,7 +43,7 @@ namespace com.obrevel.xy.proto {
             }
         }
         
-        [ProtoMember(4, IsRequired=false, Name="parentNpcMaze", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(4, IsRequired=false, Name="parentNpcMaze", DataFormat=DataFormat.Default), DefaultValue(null)]
         public Npc parentNpcMaze {
             get {
                 return this._parentNpcMaze;

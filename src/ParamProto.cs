@@ -40,7 +40,7 @@ namespace com.obrevel.xy.proto {
         /// A null DefaultValue means this sub-message is left out on the wire when unset. Callers
         /// must check it for null before reading it.
         /// </summary>
-        [ProtoMember(3, IsRequired=false, Name="parentSkillParam_9", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(3, IsRequired=false, Name="parentSkillParam_9", DataFormat=DataFormat.Default), DefaultValue(null)]
         public SkillParam parentSkillParam_9 {
             get {
                 return this._parentSkillParam_9;
@@ -69,7 +69,7 @@ namespace com.obrevel.xy.proto {
         private int _rate;
         private IExtension extensionObject;
 
-        [ProtoMember(3, IsRequired=false, Name="parentSkillParam_12", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(3, IsRequired=false, Name="parentSkillParam_12", DataFormat=DataFormat.Default), DefaultValue(null)]
         public SkillParam parentSkillParam_12 {
             get {
                 return this._parentSkillParam_12;

@@ -24,7 +24,7 @@ namespace com.obrevel.xy.proto {
             }
         }
         
-        [ProtoMember(2, IsRequired=false, Name="parentSkillParam_13", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(2, IsRequired=false, Name="parentSkillParam_13", DataFormat=DataFormat.Default), DefaultValue(null)]
         public SkillParam parentSkillParam_13 {
             get {
                 return this._parentSkillParam_13;
@@ -66,7 +66,7 @@ namespace com.obrevel.xy.proto {
             }
         }
 
-        [ProtoMember(3, IsRequired=false, Name="parentSkillParam_14", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(3, IsRequired=false, Name="parentSkillParam_14", DataFormat=DataFormat.Default), DefaultValue(null)]
         public SkillParam parentSkillParam_14 {
             get {
                 return this._parentSkillParam_14;
@@ -143,7 +143,7 @@ namespace com.obrevel.xy.proto {
             }
         }
         
-        [ProtoMember(3, IsRequired=false, Name="parentSkillParam_15", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(3, IsRequired=false, Name="parentSkillParam_15", DataFormat=DataFormat.Default), DefaultValue(null)]
         public SkillParam parentSkillParam_15 {
             get {
                 return this._parentSkillParam_15;
@@ -189,7 +189,7 @@ namespace com.obrevel.xy.proto {
             }
         }
 
-        [ProtoMember(3, IsRequired=false, Name="parentSkillParam_16", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(3, IsRequired=false, Name="parentSkillParam_16", DataFormat=DataFormat.Default), DefaultValue(null)]
         public SkillParam parentSkillParam_16 {
             get {
                 return this._parentSkillParam_16;
@@ -234,7 +234,7 @@ namespace com.obrevel.xy.proto {
             }
         }
 
-        [ProtoMember(3, IsRequired=false, Name="parentSkillParam_17", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(3, IsRequired=false, Name="parentSkillParam_17", DataFormat=DataFormat.Default), DefaultValue(null)]
         public SkillParam parentSkillParam_17 {
             get {
                 return this._parentSkillParam_17;
@@ -292,7 +292,7 @@ namespace com.obrevel.xy.proto {
             }
         }
 
-        [ProtoMember(4, IsRequired=false, Name="parentSkillParam_18", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(4, IsRequired=false, Name="parentSkillParam_18", DataFormat=DataFormat.Default), DefaultValue(null)]
         public SkillParam parentSkillParam_18 {
             get {
                 return this._parentSkillParam_18;

@@ -36,9 +36,9 @@ namespace com.obrevel.xy.proto
             get { return _playerInfoNotify; }
             set { _playerInfoNotify = value; }
         }
-        private int _itemId = (int)0;
+        private int _itemId = 0;
         [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"itemId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)0)]
+        [global::System.ComponentModel.DefaultValue(0)]
         public int itemId
         {
             get { return _itemId; }
@@ -47,9 +47,9 @@ namespace com.obrevel.xy.proto
         /// <summary>
         /// A count of 0 is never written and reads back as 0, which is the same as an absent field.
         /// </summary>
-        private int _count = (int)0;
+        private int _count = 0;
         [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)0)]
+        [global::System.ComponentModel.DefaultValue(0)]
         public int count
         {
             get { return _count; }

@@ -36,9 +36,9 @@ namespace com.obrevel.xy.proto
         /// Unlike _31, tag 3 here is the amount, not an item id. Parsing bytes with the wrong class
         /// would misread this field without any error.
         /// </summary>
-        private int _amount = (int)0;
+        private int _amount = 0;
         [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"amount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)0)]
+        [global::System.ComponentModel.DefaultValue(0)]
         public int amount
         {
             get { return _amount; }

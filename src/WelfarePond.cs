@@ -14,9 +14,9 @@ namespace com.obrevel.xy.proto
     {
         private global::ProtoBuf.IExtension extensionObject;
         
-        private int _id = (int)0;
+        private int _id = 0;
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)0)]
+        [global::System.ComponentModel.DefaultValue(0)]
         public int id
         {
             get { return _id; }
